@@ -1,0 +1,30 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class UILevelComplete : MonoBehaviour {
+
+	public GameObject nextLevelButton;
+
+	public void OnEnable(){
+		if ( EnemyWaveSystem.instance.levelIndex >= GameSettingCustoms.MAX_LEVEL_INDEX ) {
+			nextLevelButton.SetActive(false);
+		} else {
+			nextLevelButton.SetActive(true);
+		}
+
+		// Show banner
+		AdManager.instance.ShowBanner();
+	}
+
+	public void NextLevel ()
+	{
+		AdManager.instance.HideBanner();
+		AdManager.instance.ShowInterstitial();
+
+		// Scene names follow "Level N": levelIndex 2 loads "Level 3", which must be in build
+		// settings.
+		string scene_name = "Level " + (EnemyWaveSystem.instance.levelIndex + 1);
+		SceneManager.LoadScene(scene_name);
+	}
+
+}
