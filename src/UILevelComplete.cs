@@ -14,6 +14,7 @@ public class UILevelComplete : MonoBehaviour {
 
 		// Show banner
 		AdManager.instance.ShowBanner();
+		Rating.instance.ShowRatePanel();
 	}
 
 	public void NextLevel ()
