@@ -26,7 +26,7 @@ public class Rating : MonoBehaviour
 		int repeat = PlayerPrefs.GetInt("asdasdaa123sdd");
 		
 		// An unset key reads as 0; counts 0 and 1 just bump, so the third call shows the panel.
-		if ( repeat < 2 ) {
+		if ( repeat < GameSettingCustoms.REPEAT_RATING ) {
 			repeat++;
 			PlayerPrefs.SetInt("asdasdaa123sdd", repeat);
 			return;
