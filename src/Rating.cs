@@ -32,7 +32,7 @@ public class Rating : MonoBehaviour
 			return;
 		} 
 
-        ratePanel.gameObject.SetActive(true);
+        ratePanel.SetActive(true);
         msgText.text = "Enjoying this game?";
 
         // Clears runtime listeners so each button runs only this step's action.
