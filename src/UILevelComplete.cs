@@ -24,8 +24,7 @@ public class UILevelComplete : MonoBehaviour {
 
 		// Scene names follow "Level N": levelIndex 2 loads "Level 3", which must be in build
 		// settings.
-		string scene_name = "Level " + (EnemyWaveSystem.instance.levelIndex + 1);
-		SceneManager.LoadScene(scene_name);
+		SceneManager.LoadScene("Level " + (EnemyWaveSystem.instance.levelIndex + 1));
 	}
 
 }
